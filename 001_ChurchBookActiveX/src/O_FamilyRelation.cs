@@ -1,0 +1,14 @@
+using Microsoft.CSharp;
+
+namespace ChurchBookActiveX
+{
+    public class O_FamilyRelation
+    {
+        /// <summary>
+        /// Plain int, so an unassigned id reads as 0.
+        /// </summary>
+        public int relationId { get; set; }
+        public bool relationSpecified { get; set; }
+        public Old_Person person { get; set; }
+    }
+}
