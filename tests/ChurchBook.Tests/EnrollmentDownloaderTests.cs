@@ -1,0 +1,74 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Xml.Serialization;
+using ChurchBookActiveX;
+using EnrollmentDownloader;
+using EnrollmentDownloader.Enrollmentservice;
+using Xunit;
+
+namespace ChurchBook.Tests
+{
+    /// <summary>
+    /// Part 002's download job, started through its Program as the parish system starts it.
+    /// </summary>
+    [Collection("stand-ins")]
+    public class EnrollmentDownloaderTests
+    {
+        private XmlSerializer queue = new XmlSerializer(typeof(BaptismEnrollmentTransferQueSer[]));
+        private StandIns standIns;
+
+        public EnrollmentDownloaderTests(StandIns standIns)
+        {
+            this.standIns = standIns;
+        }
+
+        private static BaptismEnrollmentTransferQueSer Item(string sokneId, string childNumber, params string[] godParents)
+        {
+            return new BaptismEnrollmentTransferQueSer()
+            {
+                QueId = Guid.NewGuid(),
+                SokneId = sokneId,
+                Status = QueStatus.Waiting,
+                BaptismDate = new DateTime(2026, 12, 20),
+                BaptismLocation = "Kirke",
+                Child = new ContactSerialized() { SocialNumber = childNumber, Firstname = "Barn", Gender = ContactGender.Female },
+                Faddere = godParents.Select(name => new ContactSerialized() { Firstname = name }).ToArray()
+            };
+        }
+
+        [Fact]
+        public void Download_RegistersTheClientsWaitingBaptismsAndMarksThemTransferred()
+        {
+            // KID 4711 is the sokn SOKN-0301-01 in the shipped SoknKidMapper.xml.
+            BaptismEnrollmentTransferQueSer[] items = { Item("SOKN-0301-01", "40000000001", "Kari", "Per"), Item("SOKN-0301-01", "40000000002"), Item("SOKN-0301-02", "40000000003") };
+            using (FileStream stream = File.Create(standIns.QueueFile))
+                queue.Serialize(stream, items);
+
+            Exception error = null;
+            Thread program = new Thread(() =>
+            {
+                try { typeof(fMain).Assembly.EntryPoint.Invoke(null, new object[] { new[] { StandIns.User, StandIns.Token, "4711" } }); }
+                catch (Exception ex) { error = ex; }
+            }) { IsBackground = true };
+            program.SetApartmentState(ApartmentState.STA);
+            program.Start();
+            Assert.True(program.Join(TimeSpan.FromMinutes(1)), "the program did not end");
+            Assert.Null(error);
+
+            IActiveX_ChurchBook churchBook = new ActiveX_ChurchBook();
+            B_Baptism baptism = churchBook.GetBaptism("40000000001", null, 4711, StandIns.User, StandIns.Token);
+            Assert.Equal(new[] { "Kari", "Per" }, baptism.GodParents.Select(p => p.FirstName));
+            Assert.Equal("SOKN-0301-01", baptism.Sokn);
+            Assert.Equal("Eksempel prestegjeld", baptism.Parish.Name);
+            Assert.Equal("Kirke", baptism.CermonyPlace);
+            Assert.Equal(new DateTime(2026, 12, 20), baptism.BaptismDate);
+            Assert.NotNull(churchBook.GetBaptism("40000000002", null, 4711, StandIns.User, StandIns.Token));
+            Assert.Null(churchBook.GetBaptism("40000000003", null, 4711, StandIns.User, StandIns.Token));
+            using (FileStream stream = File.OpenRead(standIns.QueueFile))
+                Assert.Equal(new[] { QueStatus.Transferred, QueStatus.Transferred, QueStatus.Waiting },
+                    ((BaptismEnrollmentTransferQueSer[])queue.Deserialize(stream)).Select(i => i.Status).ToArray());
+        }
+    }
+}
