@@ -1,8 +1,8 @@
 // Starts the stand-ins for the outside servers on localhost, for the README's commands and the tests:
 //   directory service   http://localhost:8731/dns/service.asmx       (SOAP, GetServerAddress)
 //   church book server  tcp://localhost:8733/ChurchBook              (.NET Remoting)
-//   enrollment service  http://localhost:8732/EnrollmentService.asmx (SOAP, with --queue)
-// Usage: Stubs.exe --users USER[,USER...] [--token TOKEN --queue QUEUEFILE]
+//   enrollment service  http://localhost:8732/EnrollmentService.asmx (SOAP, with --queue, and --marriages)
+// Usage: Stubs.exe --users USER[,USER...] [--token TOKEN --queue QUEUEFILE [--marriages MARRIAGEQUEUEFILE]]
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -35,7 +35,7 @@ namespace Stubs
                 { "GetServerAddress", a => users.Contains((string)a[0]) ? new object[] { ChurchBookAddress, null } : new object[] { null, "Ukjent bruker: " + a[0] } } }).Start();
 
             if (options.ContainsKey("--queue"))
-                new EnrollmentServiceStandIn(options["--queue"], options.ContainsKey("--token") ? options["--token"] : "").Listen("http://localhost:8732/").Start();
+                new EnrollmentServiceStandIn(options["--queue"], options.ContainsKey("--marriages") ? options["--marriages"] : null, options.ContainsKey("--token") ? options["--token"] : "").Listen("http://localhost:8732/").Start();
 
             Console.WriteLine("Stand-ins ready");
             Thread.Sleep(Timeout.Infinite);

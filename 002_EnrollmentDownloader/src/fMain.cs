@@ -41,36 +41,60 @@ namespace EnrollmentDownloader
                 IActiveX_ChurchBook churchBook = new ActiveX_ChurchBook();
                 foreach (SoknKidMapper mapper in ReadMappers().Where(m => m.KID == clientid))
                 {
-                    List<Guid> transferred = new List<Guid>();
-                    try
+                    Transfer(service.GetBaptismEnrollmentTransferQue(username, "", ProductId, mapper.SokneId, token), item =>
                     {
-                        foreach (BaptismEnrollmentTransferQueSer item in service.GetBaptismEnrollmentTransferQue(username, "", ProductId, mapper.SokneId, token))
-                        {
-                            B_Baptism baptism = new B_Baptism();
-                            baptism.BaptizedPerson = ToPerson(item.Child);
-                            baptism.BaptismDate = item.BaptismDate;
-                            baptism.CermonyPlace = item.BaptismLocation;
-                            baptism.Sokn = item.SokneId;
-                            baptism.Parish = new B_Parish() { Name = mapper.Parish };
-                            baptism.registrationparishOrganizationNumber = mapper.KID;
-                            B_Person[] godParents = (item.Faddere ?? new ContactSerialized[0]).Select(ToPerson).ToArray();
-                            churchBook.PostBaptism(ref baptism, ref godParents, username, token);
-                            transferred.Add(item.QueId);
-                        }
-                    }
-                    finally
+                        B_Baptism baptism = new B_Baptism();
+                        baptism.BaptizedPerson = ToPerson(item.Child);
+                        baptism.BaptismDate = item.BaptismDate;
+                        baptism.CermonyPlace = item.BaptismLocation;
+                        baptism.Sokn = item.SokneId;
+                        baptism.Parish = new B_Parish() { Name = mapper.Parish };
+                        baptism.registrationparishOrganizationNumber = mapper.KID;
+                        B_Person[] godParents = (item.Faddere ?? new ContactSerialized[0]).Select(ToPerson).ToArray();
+                        churchBook.PostBaptism(ref baptism, ref godParents, username, token);
+                        return item.QueId;
+                    }, ids => service.SetBaptismTransferQueStatusV3(token, ProductId, ids, QueStatus.Transferred));
+
+                    // The marriage queue knows the user by the sign-on id, which is the token.
+                    Transfer(service.GetMarriageTransferQueV3(new Guid(token), ProductId, mapper.SokneId), item =>
                     {
-                        // The ones already registered are marked even when a later one fails.
-                        if (transferred.Count > 0)
-                            service.SetBaptismTransferQueStatusV3(token, ProductId, transferred.ToArray(), QueStatus.Transferred);
-                    }
+                        Matrimony matrimony = new Matrimony();
+                        matrimony.MarriedPerson = ToPerson(item.Groom);
+                        matrimony.MarriedToPerson = ToPerson(item.Bride);
+                        matrimony.WeddingDate = item.MarriageDate;
+                        matrimony.CermonyPlace = item.MarriageLocation;
+                        matrimony.Sokn = item.SokneId;
+                        matrimony.Parish = new B_Parish() { Name = mapper.Parish };
+                        matrimony.registrationparishOrganizationNumber = mapper.KID;
+                        churchBook.PostMatrimony(matrimony, username, token);
+                        return item.QueId;
+                    }, ids => service.SetMarriageTransferQueStatusV3(token, ProductId, ids, QueStatus.Transferred));
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Overføring av dåpsinnmeldinger feilet: " + ex.Message, "Feil", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Overføring av innmeldinger feilet: " + ex.Message, "Feil", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             BeginInvoke(new MethodInvoker(Close));
+        }
+
+        /// <summary>
+        /// Registers each queue item in the church book and marks the registered ones transferred,
+        /// also when a later one fails.
+        /// </summary>
+        private static void Transfer<T>(IEnumerable<T> items, Func<T, Guid> register, Action<Guid[]> markTransferred)
+        {
+            List<Guid> transferred = new List<Guid>();
+            try
+            {
+                foreach (T item in items)
+                    transferred.Add(register(item));
+            }
+            finally
+            {
+                if (transferred.Count > 0)
+                    markTransferred(transferred.ToArray());
+            }
         }
 
         /// <summary>
