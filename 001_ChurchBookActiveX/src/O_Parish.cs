@@ -8,9 +8,9 @@ namespace ChurchBookActiveX
     public class O_Parish
     {
         public string name { get; set; }
-        public int organizationNUmber { get; set; }
+        public int organizationNumber { get; set; }
         public bool organizationNumberSpecified { get; set; }
         public int parishTypeId { get; set; }
-        public bool parishTypeSpecified { get; set; }
+        public bool parishTypeIdSpecified { get; set; }
     }
 }

@@ -73,6 +73,7 @@ namespace ChurchBookActiveX
         /// links must stop at null, and it cannot assume the chain ends, because the setters allow
         /// a cycle.
         /// </summary>
+        [Serializable]
         public class O_BasicPerson
         {
             #region Private Fields
@@ -99,6 +100,7 @@ namespace ChurchBookActiveX
 
         }
 
+        [Serializable]
         public class O_CeremonyLocation
         {
             #region Private Fields
@@ -117,6 +119,7 @@ namespace ChurchBookActiveX
             #endregion Public Properties
         }
 
+        [Serializable]
         public class O_RegisterInformation
         {
             #region Private Fields
@@ -142,6 +145,7 @@ namespace ChurchBookActiveX
         /// therefore cannot be passed where an O_BasicPerson is expected, even though
         /// registeredPartner is one.
         /// </summary>
+        [Serializable]
         public class O_RegisteredPerson
         {
             #region Private Fields
@@ -179,10 +183,12 @@ namespace ChurchBookActiveX
         /// This class has no members, so the only information memberstatus carries is whether it is
         /// null or set.
         /// </summary>
+        [Serializable]
         public class O_Memberstatus
         {
         }
 
+        [Serializable]
         public class O_Address
         {
             #region Private Fields
@@ -204,6 +210,7 @@ namespace ChurchBookActiveX
 
         }
 
+        [Serializable]
         public class O_Postaladdress
         {
             #region Private Fields
@@ -222,6 +229,7 @@ namespace ChurchBookActiveX
             #endregion Public Properties
         }
 
+        [Serializable]
         public class O_PersonName
         {
             #region Private Fields
@@ -242,6 +250,7 @@ namespace ChurchBookActiveX
 
         }
 
+        [Serializable]
         public class O_BaptismInformation
         {
             #region Private Fields
@@ -264,6 +273,7 @@ namespace ChurchBookActiveX
             #endregion Public Properties
         }
 
+        [Serializable]
         public class O_Parish
         {
             #region Private Fields
@@ -292,6 +302,7 @@ namespace ChurchBookActiveX
             #endregion Public Properties
         }
 
+        [Serializable]
         public class O_Birth
         {
             #region Private Fields
@@ -310,6 +321,7 @@ namespace ChurchBookActiveX
             #endregion Public Properties
         }
 
+        [Serializable]
         public class O_Death
         {
             #region Private Fields
@@ -328,6 +340,7 @@ namespace ChurchBookActiveX
             #endregion Public Properties
         }
 
+        [Serializable]
         public class O_SacramentalEvent
         {
             #region Private Fields
@@ -361,6 +374,7 @@ namespace ChurchBookActiveX
             #endregion Public Properties
         }
 
+        [Serializable]
         public class O_Event
         {
             #region Private Fields
@@ -385,6 +399,7 @@ namespace ChurchBookActiveX
             #endregion Public Properties
         }
 
+        [Serializable]
         public class O_Approval
         {
             #region Private Fields
@@ -403,6 +418,7 @@ namespace ChurchBookActiveX
             #endregion Public Properties
         }
 
+        [Serializable]
         public class O_Case
         {
             #region Private Fields

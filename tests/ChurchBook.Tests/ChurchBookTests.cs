@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Xml.Serialization;
 using ChurchBookActiveX;
 using Xunit;
 
@@ -129,6 +132,45 @@ namespace ChurchBook.Tests
         {
             Exception error = Assert.ThrowsAny<Exception>(() => churchBook.GetAllBaptisms("nobody", Password));
             Assert.Equal("Ukjent bruker: nobody", error.Message);
+        }
+
+        [Fact]
+        public void XmlRecords_LeaveOutTheIdsWhoseSpecifiedFlagIsFalse()
+        {
+            O_FamilyRelation relation = new O_FamilyRelation() { person = new Old_Person() { parishes = new[] { new O_Parish() { name = "Sokn" } } } };
+            StringWriter xml = new StringWriter();
+            new XmlSerializer(typeof(O_FamilyRelation)).Serialize(xml, relation);
+
+            Assert.Contains("<name>Sokn</name>", xml.ToString());
+            Assert.DoesNotContain("<organizationNumber>", xml.ToString(), StringComparison.OrdinalIgnoreCase);
+            Assert.DoesNotContain("<parishTypeId>", xml.ToString());
+            Assert.DoesNotContain("<relationId>", xml.ToString());
+        }
+
+        [Fact]
+        public void OldBaptism_WithItsNestedRecords_IsBinarySerializedAndReadBack()
+        {
+            Old_Baptism.O_Parish parish = new Old_Baptism.O_Parish() { parishname = "Sokn", ceremonyLocation = new Old_Baptism.O_CeremonyLocation() { locationName = "Kirke" } };
+            Old_Baptism.O_BasicPerson mother = new Old_Baptism.O_BasicPerson() { name = new Old_Baptism.O_PersonName() { firstName = "Kari" }, birth = new Old_Baptism.O_Birth() { parish = parish }, death = new Old_Baptism.O_Death() };
+            Old_Baptism baptism = new Old_Baptism()
+            {
+                subject = new Old_Baptism.O_BasicPerson() { name = new Old_Baptism.O_PersonName() { firstName = "Nora" }, baptism = new Old_Baptism.O_BaptismInformation() { mother = mother, parish = parish } },
+                priest = mother,
+                parish = parish,
+                registerInformation = new Old_Baptism.O_RegisterInformation() { registrar = new Old_Baptism.O_RegisteredPerson() { memberstatus = new Old_Baptism.O_Memberstatus(), address = new Old_Baptism.O_Address() { postaladdress = new Old_Baptism.O_Postaladdress() { city = "Bygd" } } } },
+                _event = new Old_Baptism.O_SacramentalEvent() { _event = new Old_Baptism.O_Event() { comment = "Dåp" }, approval = new Old_Baptism.O_Approval() { approver = mother } }
+            };
+            BinaryFormatter formatter = new BinaryFormatter();
+            MemoryStream stream = new MemoryStream();
+            formatter.Serialize(stream, baptism);
+            stream.Position = 0;
+            Old_Baptism read = (Old_Baptism)formatter.Deserialize(stream);
+
+            Assert.Equal("Kari", read.subject.baptism.mother.name.firstName);
+            Assert.Equal("Kirke", read.parish.ceremonyLocation.locationName);
+            Assert.Equal("Bygd", read.registerInformation.registrar.address.postaladdress.city);
+            Assert.Equal("Dåp", read._event._event.comment);
+            Assert.Same(read.priest, read._event.approval.approver);
         }
     }
 }
