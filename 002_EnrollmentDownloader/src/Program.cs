@@ -41,6 +41,8 @@ namespace EnrollmentDownloader
 
                     // The main form starts hidden and out of the taskbar.
                     Application.Run(new fMain(username, token, clientid) { Visible = false, ShowInTaskbar = false });
+                    // Closing the mutex only here keeps it from being collected, and so released, while the form runs.
+                    mtx.Close();
 
                     return;
                 }
