@@ -24,20 +24,14 @@ namespace EnrollmentDownloader
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
-                Application.EnableVisualStyles();
-                Application.SetCompatibleTextRenderingDefault(false);
-                string token = "";
-                int clientid = 0;
-                string[] newargs = args;
-                string parms = String.Join("|", newargs);
                 // Exactly three arguments are required: user name, token and client number; any
                 // other count shows the message below.
-                if (newargs.Length == 3)
+                if (args.Length == 3)
                 {
-                    string username = newargs[0].Replace("\"", "");
-                    token = newargs[1];
+                    string username = args[0].Replace("\"", "");
+                    string token = args[1];
                     // Int32.Parse throws on a non-numeric client number, ending the program.
-                    clientid = Int32.Parse(newargs[2]);
+                    int clientid = Int32.Parse(args[2]);
 
                     // The main form starts hidden and out of the taskbar.
                     Application.Run(new fMain(username, token, clientid) { Visible = false, ShowInTaskbar = false });
