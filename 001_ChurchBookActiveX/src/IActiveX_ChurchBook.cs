@@ -1,5 +1,4 @@
 using System;
-using Microsoft.CSharp;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 namespace ChurchBookActiveX

@@ -1,5 +1,4 @@
 using System;
-using Microsoft.CSharp;
 
 namespace ChurchBookActiveX
 {

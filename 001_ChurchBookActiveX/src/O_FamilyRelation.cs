@@ -1,5 +1,3 @@
-using Microsoft.CSharp;
-
 namespace ChurchBookActiveX
 {
     public class O_FamilyRelation
