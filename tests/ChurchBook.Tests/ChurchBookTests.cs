@@ -9,7 +9,7 @@ using Xunit;
 namespace ChurchBook.Tests
 {
     /// <summary>
-    /// Part 001's jobs through the COM class, against the directory and church book stand-ins.
+    /// The church book library's jobs through the COM class, against the directory and church book stand-ins.
     /// Each test uses its own person and organisation numbers, since the church book is shared.
     /// </summary>
     [Collection("stand-ins")]

@@ -11,7 +11,7 @@ using Xunit;
 namespace ChurchBook.Tests
 {
     /// <summary>
-    /// Part 002's download jobs, started through its Program as the parish system starts it.
+    /// The enrollment downloader's jobs, started through its Program as the parish system starts it.
     /// </summary>
     [Collection("stand-ins")]
     public class EnrollmentDownloaderTests
